@@ -69,13 +69,8 @@ namespace i2cWin
 		public MainFrm(SerialPort port)
 		{
 			InitializeComponent();
-			m_port = port;
-			m_i2cBus.SerialPort = m_port;
-		}
-
-		private void MainFrm_Load(object sender, EventArgs e)
-		{
 			// инициализация текстбоксов вывода данных и контролов
+			// (до Load: привязка флажка "Данные" к настройкам вызывает его обработчик при показе окна)
 			m_textBoxes[0, 0] = textBox_adressB;
 			m_textBoxes[0, 1] = textBox_adressH;
 			m_textBoxes[0, 2] = textBox_adressD;
@@ -85,7 +80,12 @@ namespace i2cWin
 			m_textBoxes[2, 0] = textBox_dataB;
 			m_textBoxes[2, 1] = textBox_dataH;
 			m_textBoxes[2, 2] = textBox_dataD;
+			m_port = port;
+			m_i2cBus.SerialPort = m_port;
+		}
 
+		private void MainFrm_Load(object sender, EventArgs e)
+		{
 			// инициализация таймеров
 			m_autoSend[0] = MenuItem_autoSend_off;
 			m_autoSend[1] = MenuItem_autoSend1;
