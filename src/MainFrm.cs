@@ -432,10 +432,10 @@ namespace i2cWin
 			// инверсия данных
 			if (checkBox_inverseSended.Checked)
 			{
-				for (int i = 0; i < 3; i++)
+				for (int i = 1; i < 3; i++)
 				{
-					// XOR with 0xFF flips every bit, for example 0x0F becomes 0xF0. All three
-					// bytes are flipped, even when only two are written.
+					// XOR with 0xFF flips every bit, for example 0x0F becomes 0xF0. The control and
+					// data bytes are flipped; the I2C address stays as it is.
 					toSend[i] ^= 0xFF;
 				}
 			}
@@ -514,7 +514,7 @@ namespace i2cWin
 				checkBox_recData2.Checked ? 2 : 1);
 		
 			// инверсия данных
-			if (!checkBox_inverseReceived.Checked)
+			if (checkBox_inverseReceived.Checked)
 			{
 				data[0] ^= 0xFF;
 			}
@@ -526,7 +526,7 @@ namespace i2cWin
 
 			if (checkBox_recData2.Checked)
 			{
-				if (!checkBox_inverseReceived.Checked)
+				if (checkBox_inverseReceived.Checked)
 				{
 					data[1] ^= 0xFF;
 				}
