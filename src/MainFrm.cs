@@ -122,6 +122,9 @@ namespace i2cWin
 			// первый старт на другой вкладке
 			tabControl.SelectedIndex = -1;
 			tabControl.SelectedIndex = Properties.Settings.Default.TAB_CONTROL_INDEX;
+			// Mono оставляет вкладку "Передача" видимой после SelectedIndex = -1
+			if (tabControl.SelectedTab != tabPage_send)
+				tabPage_send.Hide();
 			//
 			textBox_recAddrD.Text = Properties.Settings.Default.RECEIVE_ADRESS;
 			// настройки получения данных
