@@ -99,14 +99,16 @@ namespace i2cWin.Tests
 			}
 		}
 
-		[Fact]
-		public void SendRow_DropsWrongDigitsPadsClampsAndTakesEmptyAsZero()
+		[Theory]
+		[InlineData("textBox_control")]
+		[InlineData("textBox_recAddr")]
+		public void Rows_DropWrongDigitsPadClampAndTakeEmptyAsZero(string row)
 		{
 			using (Rig rig = new Rig())
 			{
-				TextBox bin = rig.Get<TextBox>("textBox_controlB");
-				TextBox hex = rig.Get<TextBox>("textBox_controlH");
-				TextBox dec = rig.Get<TextBox>("textBox_controlD");
+				TextBox bin = rig.Get<TextBox>(row + "B");
+				TextBox hex = rig.Get<TextBox>(row + "H");
+				TextBox dec = rig.Get<TextBox>(row + "D");
 				bin.Text = "1021";
 				Assert.Equal("101 5 05", bin.Text + " " + dec.Text + " " + hex.Text);
 				Ui.Raise(bin, "OnValidating", new CancelEventArgs());
@@ -202,28 +204,6 @@ namespace i2cWin.Tests
 					Assert.True(i == 0 || timer.Interval == intervals[i]);
 					Assert.Equal(items.Select((n, j) => j == i), items.Select(n => rig.Get<ToolStripMenuItem>(menu + n).Checked));
 				}
-			}
-		}
-
-		[Fact]
-		public void ReceiveAddressRow_FollowsTheSameRules()
-		{
-			using (Rig rig = new Rig())
-			{
-				TextBox bin = rig.Get<TextBox>("textBox_recAddrB");
-				TextBox hex = rig.Get<TextBox>("textBox_recAddrH");
-				TextBox dec = rig.Get<TextBox>("textBox_recAddrD");
-				hex.Text = "7G";
-				Assert.Equal("7 00000111 7", hex.Text + " " + bin.Text + " " + dec.Text);
-				Ui.Raise(hex, "OnValidating", new CancelEventArgs());
-				Assert.Equal("07", hex.Text);
-				bin.Text = "1x1";
-				Assert.Equal("11 3 03", bin.Text + " " + dec.Text + " " + hex.Text);
-				dec.Text = "300";
-				Ui.Raise(dec, "OnValidating", new CancelEventArgs());
-				Assert.Equal("255 11111111 FF", dec.Text + " " + bin.Text + " " + hex.Text);
-				dec.Text = "";
-				Assert.Equal("00000000 00", bin.Text + " " + hex.Text);
 			}
 		}
 
