@@ -386,8 +386,7 @@ namespace i2cWin
 			if (nRow == 2) // DEC
 			{
 				uint result;
-				// Clamping keeps the DEC text within byte range, so the later Byte.Parse calls get
-				// a value of at most 255. For example, "300" becomes "255".
+				// Clamping keeps the DEC text within byte range. For example, "300" becomes "255".
 				if (UInt32.TryParse(box.Text, out result) && result > 255)
 				{
 					box.Text = "255";
@@ -427,9 +426,10 @@ namespace i2cWin
 			statusStrip.Update();
 
 			// сначала I2C-адрес. потом управление и данные
-			byte[] toSend = new byte[3]{(byte)(Byte.Parse(textBox_adressD.Text)),
-										(byte)(Byte.Parse(textBox_controlD.Text)),
-										(byte)(Byte.Parse(textBox_dataD.Text))
+			// (по Enter, F5 или таймеру бокс DEC мог еще не пройти проверку: пустой - 0, больше 255 - 255)
+			byte[] toSend = new byte[3]{(byte)Math.Min(UInt32.Parse("0" + textBox_adressD.Text), 255),
+										(byte)Math.Min(UInt32.Parse("0" + textBox_controlD.Text), 255),
+										(byte)Math.Min(UInt32.Parse("0" + textBox_dataD.Text), 255)
 			};
 			
 			// инверсия данных
@@ -513,7 +513,8 @@ namespace i2cWin
 				before[1] = textBox_recData2_D.Text;
 			}
 
-			byte[] data = m_i2cBus.Read(Byte.Parse(textBox_recAddrD.Text), 
+			// адрес DEC, как при передаче: пустой - 0, больше 255 - 255
+			byte[] data = m_i2cBus.Read((byte)Math.Min(UInt32.Parse("0" + textBox_recAddrD.Text), 255), 
 				checkBox_recData2.Checked ? 2 : 1);
 		
 			// инверсия данных

@@ -135,6 +135,11 @@ namespace i2cWin.Tests
 				Assert.True(rig.Get<Button>("button_send").Enabled);
 				rig.Receive("64");
 				Assert.Equal("18 00010010 12 52 00110100 34", rig.Received);
+				rig.Get<TextBox>("textBox_controlD").Text = "300";
+				rig.Get<TextBox>("textBox_dataD").Text = "";
+				rig.Click("MenuItem_Send");
+				rig.Receive("64");
+				Assert.Equal("255 11111111 FF 0 00000000 00", rig.Received);
 			}
 		}
 
@@ -221,6 +226,10 @@ namespace i2cWin.Tests
 				rig.Get<CheckBox>("checkBox_recData2").Checked = false;
 				rig.Click("button_receive");
 				Assert.Equal("7 00000111 07 52 00110100 34", rig.Received);
+				rig.Send("255", "1", "2");
+				rig.Get<TextBox>("textBox_recAddrD").Text = "300";
+				rig.Click("MenuItem_receive");
+				Assert.Equal("1 00000001 01 52 00110100 34", rig.Received);
 			}
 		}
 
