@@ -426,7 +426,7 @@ namespace i2cWin
 			statusStrip.Update();
 
 			// сначала I2C-адрес. потом управление и данные
-			// (по Enter, F5 или таймеру бокс DEC мог еще не пройти проверку: пустой - 0, больше 255 - 255)
+			// (по F5 или таймеру бокс DEC мог еще не пройти проверку: пустой - 0, больше 255 - 255)
 			byte[] toSend = new byte[3]{(byte)Math.Min(UInt32.Parse("0" + textBox_adressD.Text), 255),
 										(byte)Math.Min(UInt32.Parse("0" + textBox_controlD.Text), 255),
 										(byte)Math.Min(UInt32.Parse("0" + textBox_dataD.Text), 255)
