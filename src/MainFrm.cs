@@ -382,8 +382,8 @@ namespace i2cWin
 				box.Text = "0" + box.Text;
 			}
 			// если это DEC и число больше 255, то ставим наибольшее число
-			int nRow = GetTextBoxColum(box);
-			if (nRow == 2) // DEC
+			int nCol = GetTextBoxColum(box);
+			if (nCol == 2) // DEC
 			{
 				uint result;
 				// Clamping keeps the DEC text within byte range. For example, "300" becomes "255".
