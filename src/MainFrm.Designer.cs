@@ -775,34 +775,34 @@ this.MenuItem_autoReceive_off.CheckState = System.Windows.Forms.CheckState.Check
 this.MenuItem_autoReceive_off.Name = "MenuItem_autoReceive_off";
 this.MenuItem_autoReceive_off.Size = new System.Drawing.Size(144, 22);
 this.MenuItem_autoReceive_off.Text = "Выключена";
-this.MenuItem_autoReceive_off.Click += new System.EventHandler(this.MenuItem_autoReceive_off_Click);
+this.MenuItem_autoReceive_off.Click += new System.EventHandler(this.OnAutoReceiveMenuClick);
 // 
 // toolStripSeparator6
 // 
 this.toolStripSeparator6.Name = "toolStripSeparator6";
 this.toolStripSeparator6.Size = new System.Drawing.Size(141, 6);
-this.toolStripSeparator6.Click += new System.EventHandler(this.MenuItem_autoReceive_off_Click);
+this.toolStripSeparator6.Click += new System.EventHandler(this.OnAutoReceiveMenuClick);
 // 
 // MenuItem_autoReceive1
 // 
 this.MenuItem_autoReceive1.Name = "MenuItem_autoReceive1";
 this.MenuItem_autoReceive1.Size = new System.Drawing.Size(144, 22);
 this.MenuItem_autoReceive1.Text = "1 секунда";
-this.MenuItem_autoReceive1.Click += new System.EventHandler(this.MenuItem_autoReceive_off_Click);
+this.MenuItem_autoReceive1.Click += new System.EventHandler(this.OnAutoReceiveMenuClick);
 // 
 // MenuItem_autoReceive5
 // 
 this.MenuItem_autoReceive5.Name = "MenuItem_autoReceive5";
 this.MenuItem_autoReceive5.Size = new System.Drawing.Size(144, 22);
 this.MenuItem_autoReceive5.Text = "5 секунд";
-this.MenuItem_autoReceive5.Click += new System.EventHandler(this.MenuItem_autoReceive_off_Click);
+this.MenuItem_autoReceive5.Click += new System.EventHandler(this.OnAutoReceiveMenuClick);
 // 
 // MenuItem_autoReceive30
 // 
 this.MenuItem_autoReceive30.Name = "MenuItem_autoReceive30";
 this.MenuItem_autoReceive30.Size = new System.Drawing.Size(144, 22);
 this.MenuItem_autoReceive30.Text = "30 секунд";
-this.MenuItem_autoReceive30.Click += new System.EventHandler(this.MenuItem_autoReceive_off_Click);
+this.MenuItem_autoReceive30.Click += new System.EventHandler(this.OnAutoReceiveMenuClick);
 // 
 // MenuItem_soundEn
 // 

@@ -660,7 +660,7 @@ namespace i2cWin
 			checkBox_inverseReceived.Checked = MenuItem_inverseReceived.Checked;
 		}
 
-		private void MenuItem_autoReceive_off_Click(object sender, EventArgs e)
+		private void OnAutoReceiveMenuClick(object sender, EventArgs e)
 		{
 			ToolStripMenuItem item = (ToolStripMenuItem)sender;
 			// Uses the same index-to-interval mapping as auto-send, applied to the receive timer.
